@@ -17,15 +17,6 @@ namespace sigesco.Tests
                 "(31000000,'2021-2022','5-Educ.Media General','J','A','50','150','S','26','35')");
         }
 
-        private static List<string> Grabar(exportar f, string mencion, string grado, string seccion, string orden)
-        {
-            Combo(f, "mencion").Text = mencion;
-            Combo(f, "grado").Text = grado;
-            Combo(f, "seccion").Text = seccion;
-            Combo(f, "orden").Text = orden;
-            return Pulsar(f, "Grabar");
-        }
-
         [Fact]
         public void ExportaLaMatriculaPorApellidoYGuardaLasOpciones()
         {

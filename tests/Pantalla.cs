@@ -99,6 +99,16 @@ namespace sigesco.Tests
             return Combo(f, nombre).Items.Cast<object>().Select(o => o.ToString()).ToList();
         }
 
+        /// <summary>Chooses the four choices of exportar or promedios and clicks Grabar.</summary>
+        protected static List<string> Grabar(Form f, string mencion, string grado, string seccion, string orden)
+        {
+            Combo(f, "mencion").Text = mencion;
+            Combo(f, "grado").Text = grado;
+            Combo(f, "seccion").Text = seccion;
+            Combo(f, "orden").Text = orden;
+            return Pulsar(f, "Grabar");
+        }
+
         /// <summary>Clicks the button and returns the texts of the message boxes it showed, closing each.</summary>
         protected static List<string> Pulsar(Form f, string boton)
         {

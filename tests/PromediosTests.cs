@@ -17,19 +17,10 @@ namespace sigesco.Tests
                 "(29888777,'MAT','18'),(29888777,'CAS','20'),(29888777,'BIO','16'),(29888777,'FIS','02')");
         }
 
-        private static List<string> Grabar(promedios f, string grado, string seccion, string orden)
-        {
-            Combo(f, "mencion").Text = "5-Educ.Media General";
-            Combo(f, "grado").Text = grado;
-            Combo(f, "seccion").Text = seccion;
-            Combo(f, "orden").Text = orden;
-            return Pulsar(f, "Grabar");
-        }
-
         [Fact]
         public void EscribeLosPromediosYGuardaLasOpciones()
         {
-            Assert.Empty(Grabar(Abrir<promedios>(), "J-3er Año", "A", "Cédula"));
+            Assert.Empty(Grabar(Abrir<promedios>(), "5-Educ.Media General", "J-3er Año", "A", "Cédula"));
 
             Dictionary<string, string> c = Celdas("promedios.xlsx");
             Assert.Equal("U.E. Los Próceres", c["A1"]);
@@ -48,7 +39,7 @@ namespace sigesco.Tests
                 "(31000000,'2022-2023','5-Educ.Media General','J','B'),(32000000,'2022-2023','5-Educ.Media General','J','B')");
             Sql("INSERT INTO regnotas (cedula,codmat,nota) VALUES (32000000,'MAT','IN'),(32000000,'CAS','25'),(32000000,'BIO','12'),(31000000,'MAT','X')");
 
-            Assert.Empty(Grabar(Abrir<promedios>(), "J-3er Año", "B", "Apellido"));
+            Assert.Empty(Grabar(Abrir<promedios>(), "5-Educ.Media General", "J-3er Año", "B", "Apellido"));
 
             Dictionary<string, string> c = Celdas("promedios.xlsx");
             Assert.Equal(new[] { "31000000", "" }, new[] { c["A7"], c["D7"] });
@@ -59,8 +50,8 @@ namespace sigesco.Tests
         public void CamposEnBlancoOSinMatriculaNoEscriben()
         {
             promedios f = Abrir<promedios>();
-            Assert.Equal(new[] { "No debe dejar campos en blanco..." }, Grabar(f, "J-3er Año", "A", ""));
-            Assert.Equal(new[] { "No hay registros en matrícula con esta condición..." }, Grabar(f, "K-4to Año", "A", "Cédula"));
+            Assert.Equal(new[] { "No debe dejar campos en blanco..." }, Grabar(f, "5-Educ.Media General", "J-3er Año", "A", ""));
+            Assert.Equal(new[] { "No hay registros en matrícula con esta condición..." }, Grabar(f, "5-Educ.Media General", "K-4to Año", "A", "Cédula"));
             Assert.False(File.Exists(Path.Combine("C", "promedios.xlsx")));
             Assert.Empty(Filas("SELECT * FROM opciones"));
         }

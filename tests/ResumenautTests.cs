@@ -84,8 +84,6 @@ namespace sigesco.Tests
         public void CamposEnBlancoNoCambianNadaYSinMatriculaAvisa()
         {
             resumenaut f = Abrir<resumenaut>();
-            Combo(f, "va").SelectedIndex = -1;
-            Combo(f, "mes").Text = "";
             Assert.Equal(new[] { "No debe dejar campos en blanco..." }, Pulsar(f, "Grabar"));
             Assert.Empty(Filas("SELECT * FROM opciones"));
 

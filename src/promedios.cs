@@ -184,8 +184,13 @@ namespace sigesco
                 lista = lista + dr["codigo01"].ToString().Trim() + "/";
             }
             dr.Close();
-            // At least one pensum row is required: with none, lista is empty and Substring(0, -1)
-            // throws.
+            // Without pensum rows there is no subject to average, and nothing is written or stored.
+            if (lista == "")
+            {
+                MessageBox.Show("No hay registros en pensum con esta condición...");
+                conn.Close();
+                return;
+            }
             lista = lista.Substring(0, lista.Length - 1);
             string[] mater = lista.Split('/');
             comm.CommandText = "SELECT nombre FROM colegio";

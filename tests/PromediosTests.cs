@@ -47,11 +47,14 @@ namespace sigesco.Tests
         }
 
         [Fact]
-        public void CamposEnBlancoOSinMatriculaNoEscriben()
+        public void CamposEnBlancoSinMatriculaOSinPensumNoEscriben()
         {
             promedios f = Abrir<promedios>();
             Assert.Equal(new[] { "No debe dejar campos en blanco..." }, Grabar(f, "5-Educ.Media General", "J-3er Año", "A", ""));
             Assert.Equal(new[] { "No hay registros en matrícula con esta condición..." }, Grabar(f, "5-Educ.Media General", "K-4to Año", "A", "Cédula"));
+            Sql("INSERT INTO matricula (cedmat,anoescolar,mencion,grado,seccion) VALUES (31000000,'2022-2023','5-Educ.Media General','K','A')");
+            Sql("DELETE FROM pensum WHERE grado='K'");
+            Assert.Equal(new[] { "No hay registros en pensum con esta condición..." }, Grabar(f, "5-Educ.Media General", "K-4to Año", "A", "Cédula"));
             Assert.False(File.Exists(Path.Combine("C", "promedios.xlsx")));
             Assert.Empty(Filas("SELECT * FROM opciones"));
         }

@@ -199,7 +199,7 @@ namespace sigesco
                     Array.Sort(estudiantes);
                 }
                 reader.Close();
-                double edad = 0;
+                double masa = 0;
                 SLDocument slc = new SLDocument();
                 slc.SetCellValue(1, 1, apellidos);
                 slc.SetCellValue(3, 1, "Mención: " + mencion.Text);
@@ -240,7 +240,7 @@ namespace sigesco
                     apellidos = "";
                     // Reset on every row, so a student with no matricula row for this year shows
                     // 1.00 in the body mass column.
-                    edad = 1;
+                    masa = 1;
                     string cedu = estudiantes[i];
                     if (orden.Text.Substring(0,1) == "A")
                     {
@@ -315,28 +315,28 @@ namespace sigesco
                         camisa = reader["tallac"].ToString().Trim();
                         zapato = reader["tallaz"].ToString().Trim();
                         panta = reader["tallap"].ToString().Trim();
-                        // Only lengths 2 to 4 set a divisor. Any other length leaves edad at 1, so
+                        // Only lengths 2 to 4 set a divisor. Any other length leaves masa at 1, so
                         // the height is divided by 1.
                         if (estatur.Length == 4)
                         {
-                            edad = 1000;
+                            masa = 1000;
                         }
                         if (estatur.Length == 3)
                         {
-                            edad = 100;
+                            masa = 100;
                         }
                         if (estatur.Length == 2)
                         {
-                            edad = 10;
+                            masa = 10;
                         }
                         try
                         {
-                            // edad is first the divisor chosen from the digit count of estatura,
+                            // masa is first the divisor chosen from the digit count of estatura,
                             // then metres, then the index. For example, "165" becomes 165/100 =
                             // 1.65 m, and a peso of "60" gives 60/(1.65*1.65) = 22.04. If either
-                            // parse throws, edad keeps the value it held at that point.
-                            edad = Int16.Parse(estatur) / edad;
-                            edad = float.Parse(peso) / (edad * edad);
+                            // parse throws, masa keeps the value it held at that point.
+                            masa = Int16.Parse(estatur) / masa;
+                            masa = float.Parse(peso) / (masa * masa);
                         }
                         catch
                         {
@@ -358,7 +358,7 @@ namespace sigesco
                     slc.SetCellValue(i + 7, 10, peso);
                     slc.SetCellValue(i + 7, 11, estatur);
                     // The index is written as text with two decimals.
-                    slc.SetCellValue(i + 7, 12, edad.ToString("F2"));
+                    slc.SetCellValue(i + 7, 12, masa.ToString("F2"));
                     slc.SetCellValue(i + 7, 13, camisa);
                     slc.SetCellValue(i + 7, 14, panta);
                     slc.SetCellValue(i + 7, 15, zapato);

@@ -250,7 +250,7 @@ namespace sigesco
             command.Parameters["@grad"].Value = grado.Text.Substring(0, 1);
             registro = command.ExecuteReader();
             string[] list;
-            string ced, sec, lit, gru, cod, co2, co3, co4, co5, co6, co7, co8, co9, co10, co11, co12, co13, co14, co15;
+            string ced, sec, lit, gru, co1, co2, co3, co4, co5, co6, co7, co8, co9, co10, co11, co12, co13, co14, co15;
             string n1, n2, n3, n4, n5, n6, n7, n8, n9, n10, n11, n12, n13, n14, n15;
             string ne1, ne2, ne3, ne4, ne5, ne6, ne7, ne8, ne9, ne10, ne11, ne12, ne13, ne14, ne15;
             string datos;
@@ -299,7 +299,7 @@ namespace sigesco
                 ced = list[0];sec = list[1];
                 contad = contad + 1;
                 lit = "";
-                cod = "";
+                co1 = "";
                 co2 = "";
                 co3 = "";
                 co4 = "";
@@ -427,7 +427,7 @@ namespace sigesco
                     if (gru == "")
                     { gru = registro["grupo"].ToString().Trim(); }
 
-                    cod = registro["nota1"].ToString().Trim();
+                    co1 = registro["nota1"].ToString().Trim();
                     co2 = registro["nota2"].ToString().Trim();
                     co3 = registro["nota3"].ToString().Trim();
                     co4 = registro["nota4"].ToString().Trim();
@@ -456,7 +456,7 @@ namespace sigesco
                     switch (i)
                     {
                         case 1:
-                            no = cod; no1 = ne1; no2 = n1;
+                            no = co1; no1 = ne1; no2 = n1;
                             break;
                         case 2:
                             no = co2; no1 = ne2; no2 = n2;

@@ -370,13 +370,13 @@ namespace sigesco
                 String Excel = "Excel.exe";
                 try
                 {
-                    Process Acro = new Process();
-                    Acro.EnableRaisingEvents = false;
+                    Process proc = new Process();
+                    proc.EnableRaisingEvents = false;
                     // With the default UseShellExecute on .NET Framework the shell is asked to
                     // find Excel.exe, so no full path is given.
-                    Acro.StartInfo.FileName = Excel;
-                    Acro.StartInfo.Arguments = Ano.Unidad + "\\promedios.xlsx";
-                    Acro.Start();
+                    proc.StartInfo.FileName = Excel;
+                    proc.StartInfo.Arguments = Ano.Unidad + "\\promedios.xlsx";
+                    proc.Start();
                 }
                 catch
                 {

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using SpreadsheetLight;
 
 namespace sigesco
@@ -372,14 +370,13 @@ namespace sigesco
                     slc.SetCellValue(i + 7, 23, corre);
                     slc.SetCellValue(i + 7, 24, direcc);
                 }
-                // The file always goes into the folder held in Ano.Unidad and replaces any earlier
-                // export of the same name.
-                FileInfo file = new FileInfo(Ano.Unidad + "\\datosmatric.xlsx");
                 String error = "";
                 // A failed save sets error, which later keeps Excel from being launched on a file
                 // that was not written.
                 try
                 {
+                    // The file always goes into the folder held in Ano.Unidad and replaces any
+                    // earlier export of the same name.
                     slc.SaveAs(Ano.Unidad + "\\datosmatric.xlsx");
                 }
                 catch

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using SpreadsheetLight;
-using System.IO;
 using System.Diagnostics;
 
 namespace sigesco
@@ -304,7 +303,6 @@ namespace sigesco
                 oSLDocument.SetCellValue(n + 7, 4, wcal);
             }
 
-            System.IO.FileInfo fi = new System.IO.FileInfo(Ano.Unidad + "\\promedios.xlsx");
             String noabierto = "";
             try
             {
